@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace TypeCode.Wpf.Pages.Assemblies;
+
+/// <summary>
+/// Interaction logic for AssembliesView.xaml
+/// </summary>
+public sealed partial class AssemblyView : UserControl
+{
+    /// <summary>
+    /// Initialises a new instance of the <see cref="AssemblyView"/> class.
+    /// </summary>
+    public AssemblyView() => InitializeComponent();
+}
