@@ -3,7 +3,7 @@ using System.Windows.Controls;
 namespace TypeCode.Wpf.Pages.Assemblies;
 
 /// <summary>
-/// Interaction logic for AssembliesView.xaml
+/// Interaction logic for AssemblyView.xaml
 /// </summary>
 public sealed partial class AssemblyView : UserControl
 {
